@@ -201,8 +201,8 @@ namespace Forms
 
                 foreach (DataRow drCur in dtStyles.Rows)
                 {
-                    // Fontsize must hold a whole number here, because it is parsed as int.
-                    dgv.DefaultCellStyle.Font = new Font(drCur["Fontname"].ToString(), int.Parse(drCur["Fontsize"].ToString()));
+                    // Fontsize is read back as the float that saveDefaultCellStyles wrote.
+                    dgv.DefaultCellStyle.Font = new Font(drCur["Fontname"].ToString(), float.Parse(drCur["Fontsize"].ToString()));
                     dgv.DefaultCellStyle.BackColor = Color.FromName(drCur["BackColor"].ToString());
                     dgv.RowTemplate.Height = int.Parse(drCur["Height"].ToString());
                 }
