@@ -49,7 +49,7 @@ namespace FastReport
             foreach (KeyValuePair<string, DataView> source in data)
             {
                 TabPage page = new TabPage(source.Key);
-                page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, DataSource = source.Value });
+                page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = source.Value });
                 tabs.TabPages.Add(page);
             }
             ShowModal("预览 " + string.Join(", ", data.Keys) + " - " + fileName, tabs);
