@@ -277,7 +277,6 @@ namespace Forms
             // 
             // tooltxtCondition
             // 
-            this.tooltxtCondition.AutoSize = false;
             this.tooltxtCondition.Name = "tooltxtCondition";
             this.tooltxtCondition.Size = new System.Drawing.Size(140, 25);
             this.tooltxtCondition.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tooltxtCondition_KeyPress);
