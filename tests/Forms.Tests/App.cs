@@ -62,7 +62,7 @@ namespace Forms.Tests
 
         static App()
         {
-            SqlServer.Program.Start(new SqlConnectionStringBuilder(Connection).DataSource.Split(',').Select(int.Parse).Last(),
+            SqlServer.Program.Start(int.Parse(new SqlConnectionStringBuilder(Connection).DataSource.Split(',').Last()),
                 Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"), Dir + "staff.sql");
         }
 
