@@ -146,10 +146,10 @@ namespace Forms.Tests
             }
         }
 
-        /// <summary>Lets the timers run for the given time.</summary>
-        public static void Wait(int milliseconds)
+        /// <summary>Lets the timers run until done holds, for five seconds at most.</summary>
+        public static void WaitFor(Func<bool> done)
         {
-            for (DateTime end = DateTime.Now.AddMilliseconds(milliseconds); DateTime.Now < end; Thread.Sleep(20))
+            for (DateTime end = DateTime.Now.AddSeconds(5); !done() && DateTime.Now < end; Thread.Sleep(20))
                 Application.DoEvents();
         }
 

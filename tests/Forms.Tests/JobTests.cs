@@ -368,8 +368,9 @@ namespace Forms.Tests
                 form.Dispose();
 
                 form = App.Open("pageset", "Refreshnum", "2", "pageset", "auto", "True", "pageset", "time", "1");
-                App.Wait(1600);
-                Assert.Equal(2, App.Get<DataGridView>(form, "dbgSqls").CurrentCell.RowIndex);
+                grid = App.Get<DataGridView>(form, "dbgSqls");
+                App.WaitFor(() => grid.CurrentCell.RowIndex != 0);
+                Assert.Equal(2, grid.CurrentCell.RowIndex);
                 form.Dispose();
             });
         }
@@ -382,7 +383,7 @@ namespace Forms.Tests
                 App.Staff(App.Row("1"));
                 MainForms form = App.Open("pageset", "Refreshtime", "1");
                 App.Sql("insert into staff values (" + App.Row("2") + ")");
-                App.Wait(1600);
+                App.WaitFor(() => App.Column(form).Length == 2);
                 Assert.Equal(new[] { "1", "2" }, App.Column(form));
                 form.Dispose();
             });
