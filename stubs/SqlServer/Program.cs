@@ -87,7 +87,7 @@ namespace SqlServer
                         else if (type == 0x10)
                             LoginReply(reply);
                         else if (type == 1)
-                            Run(reply, Encoding.Unicode.GetString(message, Headers(message), message.Length - Headers(message)), null, false);
+                            Run(reply, Encoding.Unicode.GetString(Body(message)), null, false);
                         else if (type == 3)
                             Rpc(reply, message);
                         Send(stream, reply.ToArray());
@@ -136,9 +136,13 @@ namespace SqlServer
             }
         }
 
-        static int Headers(byte[] message)
+        /// <summary>A batch or RPC message after its ALL_HEADERS, whose first 4 bytes give its length.</summary>
+        static byte[] Body(byte[] message)
         {
-            return BitConverter.ToInt32(message, 0);
+            int headers = BitConverter.ToInt32(message, 0);
+            var body = new byte[message.Length - headers];
+            Array.Copy(message, headers, body, 0, body.Length);
+            return body;
         }
 
         static void PreloginReply(MemoryStream reply)
@@ -163,7 +167,7 @@ namespace SqlServer
 
         static void Rpc(MemoryStream reply, byte[] message)
         {
-            var r = new BinaryReader(new MemoryStream(message, Headers(message), message.Length - Headers(message)), Encoding.Unicode);
+            var r = new BinaryReader(new MemoryStream(Body(message)), Encoding.Unicode);
             if (r.ReadUInt16() != 0xFFFF || r.ReadUInt16() != 10)
                 throw new IOException("only sp_executesql is served");
             r.ReadUInt16();
