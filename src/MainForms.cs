@@ -508,6 +508,7 @@ namespace Forms
                     // example, "select * from t" with 100 becomes "select top 100   * from t".
                     if (tmpsql.Trim().Substring(0, 6).Trim().Equals("select"))
                         tmpsql = tmpsql.Insert(6, " top " + dataechoCount + "  ");
+                    tmpsql = string.Format(tmpsql, "");
                 }
 
 

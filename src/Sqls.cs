@@ -5,8 +5,8 @@ using System.Data.SqlClient;
 namespace Maticsoft.BLL
 {
     /// <summary>
-    /// Reads the staff list from SQL Server. The SQL handed in holds the {0} placeholder of
-    /// sqlstring.txt where the search condition goes.
+    /// Reads the staff list from SQL Server. The SQL handed to GetListByPage holds the {0}
+    /// placeholder of sqlstring.txt where the search condition goes.
     /// </summary>
     public class Sqls
     {
@@ -14,7 +14,7 @@ namespace Maticsoft.BLL
 
         public DataSet GetList(string sql)
         {
-            return Query(sql.Replace("{0}", ""));
+            return Query(sql);
         }
 
         /// <summary>
