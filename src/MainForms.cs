@@ -578,13 +578,13 @@ namespace Forms
                         break;
                     case 2: dbgSqls.Columns[2].Width = 350;
                         break;
-                    case 3: dbgSqls.Columns[1].Width = 50;
+                    case 3: dbgSqls.Columns[3].Width = 50;
                         break;
-                    case 4: dbgSqls.Columns[1].Width = 50;
+                    case 4: dbgSqls.Columns[4].Width = 50;
                         break;
-                    case 5: dbgSqls.Columns[1].Width = 120;
+                    case 5: dbgSqls.Columns[5].Width = 120;
                         break;
-                    case 6: dbgSqls.Columns[1].Width = 100;
+                    case 6: dbgSqls.Columns[6].Width = 100;
                         break;
                     default: break;
                 }
