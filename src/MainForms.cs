@@ -37,7 +37,7 @@ namespace Forms
             // int.Parse calls below find values.
             if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + "sysset.ini"))
             {
-                File.Create("sysset.ini").Close();
+                File.Create(AppDomain.CurrentDomain.BaseDirectory + "sysset.ini").Close();
                 Ininew();
                 untCommon.InfoMsg("配置文件建立成功");
             }

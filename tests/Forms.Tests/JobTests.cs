@@ -18,9 +18,16 @@ namespace Forms.Tests
                 App.Staff(App.Row("1"), App.Row("2", daysAgo: 10), App.Row("3", stopSalary: 1));
                 File.Delete(App.Dir + "sysset.ini");
                 App.Messages.Clear();
+                // Started from another folder, whose own sysset.ini stays as it is.
+                string cwd = Environment.CurrentDirectory;
+                Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+                File.WriteAllText("sysset.ini", "[form]");
 
                 MainForms form = App.Show();
 
+                string other = File.ReadAllText("sysset.ini");
+                Environment.CurrentDirectory = cwd;
+                Assert.Equal("[form]", other);
                 Assert.Equal(new[] { "配置文件建立成功" }, App.Messages);
                 var ini = new INIFile();
                 Assert.Equal("30", ini.IniReadValue("pageset", "Refreshnum"));
