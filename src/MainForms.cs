@@ -284,10 +284,8 @@ namespace Forms
         {
             if (checkBox1.Checked)
             {
-                DataTable dt = new DataTable();
-
                 // Clone copies the columns only, not the rows.
-                dt = dv.ToTable().Clone();
+                DataTable dt = dv.ToTable().Clone();
 
 
                 for (int i = 0; i <= dbgSqls.SelectedRows.Count - 1; i++)
@@ -349,7 +347,7 @@ namespace Forms
 
                 drCur["Fontname"] = dgv.DefaultCellStyle.Font.Name;
                 drCur["Fontsize"] = dgv.DefaultCellStyle.Font.Size;
-                drCur["BackColor"] = dgv.DefaultCellStyle.BackColor.Name.ToString();
+                drCur["BackColor"] = dgv.DefaultCellStyle.BackColor.Name;
                 drCur["Height"] = dgv.RowTemplate.Height;
                 dtStyles.Rows.Add(drCur);
                 dtStyles.AcceptChanges();
@@ -524,8 +522,7 @@ namespace Forms
             // This starts over from sqlstr, dropping anything mode 0 added.
             if (nowhere == 1)//清空查询条件
             {
-                tmpsql = sqlstr;
-                tmpsql = string.Format(tmpsql, "");
+                tmpsql = string.Format(sqlstr, "");
             }
 
 
@@ -665,7 +662,7 @@ namespace Forms
 
             // The next step adds pageCount to this, giving row 0.
             if (curPage == dbgSqls.Rows.Count - 1)
-                curPage = (0 - pageCount);
+                curPage = -pageCount;
         }
 
         private void nextpagetime_Tick(object sender, EventArgs e)
